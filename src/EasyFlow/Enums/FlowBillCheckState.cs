@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.EasyFlow.Enums;
+
+public enum FlowBillCheckState
+{
+}

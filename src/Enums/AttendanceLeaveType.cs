@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.Attendance.Enums;
+
+public enum AttendanceLeaveType
+{
+}
